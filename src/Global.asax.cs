@@ -10,5 +10,10 @@ namespace BlogExample {
             // routes.
             RegisterRoutes(RouteTable.Routes);
         }
+
+        public static void RegisterRoutes(RouteCollection routes) {
+            routes.MapRoute("Default", "{controller}/{action}/{id}",
+                new { controller = "Blog", action = "Index", id = UrlParameter.Optional });
+        }
     }
 }

@@ -1,0 +1,6 @@
+using System.Web.Mvc;
+
+namespace BlogExample.Views.Blog {
+    public class Index : ViewPage<IndexData> {
+    }
+}
